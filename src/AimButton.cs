@@ -28,6 +28,7 @@ public class AimButton :  MonoBehaviour {
 		// Observers of "Aiming" receive this button as the sender.
 		NotificationCenter.DefaultCenter().PostNotification(this,"Aiming");
 		((Image)this.GetComponent<Image>()).sprite = this.AimTexture;
+		this.isAim = true;
 	}
 	public virtual void Main() {
 	}

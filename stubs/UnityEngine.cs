@@ -7,7 +7,7 @@ namespace UnityEngine {
 		public static Touch GetTouch(int index) => new();
 	}
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-	public class RequireComponent(Type type) : Attribute { }
+	public class RequireComponent : Attribute { public RequireComponent(Type type) { } }
 	public class MonoBehaviour {
 		Dictionary<Type, object> components = new();
 		public T GetComponent<T>() where T : new() => (T)(components.GetValueOrDefault(typeof(T)) ?? (components[typeof(T)] = new T()));
