@@ -21,13 +21,13 @@ public class AimButton :  MonoBehaviour {
 			touchCount += 1;
 		}
 		if ((!this.isAim)) {
-			((Image)this.GetComponent<Image>()).    sprite = this.AimNot;
+			this.GetComponent<Image>().sprite = this.AimNot;
 		}
 	}
 	public virtual void Aim() {
 		// Observers of "Aiming" receive this button as the sender.
 		NotificationCenter.DefaultCenter().PostNotification(this,"Aiming");
-		((Image)this.GetComponent<Image>()).sprite = this.AimTexture;
+		this.GetComponent<Image>().sprite = this.AimTexture;
 		this.isAim = true;
 	}
 	public virtual void Main() {
