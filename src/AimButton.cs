@@ -20,7 +20,7 @@ public class AimButton :  MonoBehaviour {
 			Touch touch = Input.GetTouch(i);
 			touchCount += 1;
 		}
-		if ((!this.isAim)) {
+		if (!this.isAim) {
 			this.GetComponent<Image>().sprite = this.AimNot;
 		}
 	}
